@@ -35,9 +35,7 @@ public class controler : MonoBehaviour {
 		
 		
 		// The response is never read.
-		WWW www = new WWW(url);
-		
-	  	yield return www;
+		yield return new WWW(url);
 	}
 
 
