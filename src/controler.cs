@@ -5,7 +5,6 @@ using System.Collections;
 public class controler : MonoBehaviour {
 	
 	public string url = "http://stats.example/truck.php";
-	public controler() {}
 	
 	void Awake()
 	{
